@@ -54,6 +54,14 @@ public sealed partial class DownloadManager
         }
     }
 
+    public enum JobStatus
+    {
+        Waiting,
+        Started,
+        Finished,
+        Cancelled
+    }
+
     public sealed class DownloadJob
     {
         public string Name;

@@ -8,7 +8,7 @@ public sealed partial class MainForm : Form
     //Private Members
     private Preferences preferences;
     /// <summary>
-    /// This field stays unset until a DownloadManager is created elsewhere, so check it before use.
+    /// Created in the constructor, which prepares the Temporary folder and the profile store.
     /// </summary>
     private DownloadManager pc;
     /// <summary>
@@ -96,6 +96,7 @@ public sealed partial class MainForm : Form
     public MainForm()
     {
         InitializeComponent();
+        pc = new DownloadManager();
         playlistInProgress = false;
         playlistList = new List<DownloadManager.DownloadJob>();
     }

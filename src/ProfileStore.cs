@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 
 /// <summary>
 /// ProfileStore
@@ -13,6 +14,35 @@ public sealed class ProfileStore
     {
         profilePath = path;
         profileName = name;
+    }
+
+    /// <summary>
+    /// Creates the folder when it is missing.
+    /// </summary>
+    public static void prepareTemPathFolder(string path)
+    {
+        Directory.CreateDirectory(path);
+    }
+
+    /// <summary>
+    /// Deletes the files and subfolders in the folder and keeps the folder. A missing folder is no
+    /// error, since this runs from a finalizer at program exit.
+    /// </summary>
+    public static void clearTemPathFolder(string path)
+    {
+        DirectoryInfo folder = new DirectoryInfo(path);
+        if (!folder.Exists)
+        {
+            return;
+        }
+        foreach (FileInfo file in folder.GetFiles())
+        {
+            file.Delete();
+        }
+        foreach (DirectoryInfo subfolder in folder.GetDirectories())
+        {
+            subfolder.Delete(true);
+        }
     }
 
     /// <summary>
