@@ -10,7 +10,7 @@ public sealed partial class MainForm : Form
     /// <summary>
     /// Created in the constructor, which prepares the Temporary folder and the profile store.
     /// </summary>
-    private DownloadManager pc;
+    private DownloadManager downloadManager;
     /// <summary>
     /// -1 means no event has been recorded yet.
     /// </summary>
@@ -96,7 +96,7 @@ public sealed partial class MainForm : Form
     public MainForm()
     {
         InitializeComponent();
-        pc = new DownloadManager();
+        downloadManager = new DownloadManager();
         playlistInProgress = false;
         playlistList = new List<DownloadManager.DownloadJob>();
     }
