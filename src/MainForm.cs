@@ -81,7 +81,7 @@ public sealed partial class MainForm : Form
     /// These are fixed menu texts, shared by every form instance because they are static.
     /// </summary>
     private static string exportPlaylistToolStrip = "Export current single playlist to XSPF format...";
-    private static string loadPlaylistManualToolsStrip = "Load single playlist from plain text format...";
+    private static string loadPlaylistManualToolStrip = "Load single playlist from plain text format...";
     private static string loadPlaylistToolStrip = "Load single playlist from XSPF format...";
     private static string savePlaylistToolStrip = "Save single playlist to XSPF format...";
     private static string saveAllPlaylistToolStrip = "Export all playlist from the playlist list...";
